@@ -1,0 +1,80 @@
+using System;
+using System.ComponentModel;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+
+namespace IzendaAdHocStarterKit
+{
+    public partial class AdHoc : Page
+    {
+        public AdHoc()
+        {
+            // Load is attached before Init, but ASP.NET still raises Init first; attachment order
+            // here does not change which handler runs first.
+            Load += Page_Load;
+            Init += Page_Init;
+        }
+
+        //Form1
+        protected virtual global::System.Web.UI.HtmlControls.HtmlForm Form1
+        {
+            get
+            {
+                return _Form1;
+            }
+            // The setter locks the whole page instance, so assignments to Form1 and reportDesigner
+            // serialize on the same lock.
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if ((_Form1 != null))
+                {
+                }
+                _Form1 = value;
+                if ((_Form1 != null))
+                {
+                }
+            }
+        }
+
+        private void InitializeComponent()
+        {
+        }
+        
+        //reportDesigner
+        protected virtual global::Izenda.Web.UI.AdHocReportDesigner reportDesigner
+        {
+            get
+            {
+                return _reportDesigner;
+            }
+            // The two empty null checks do nothing; the setter only stores the control in
+            // _reportDesigner.
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+            set
+            {
+                if ((_reportDesigner != null))
+                {
+                }
+                _reportDesigner = value;
+                if ((_reportDesigner != null))
+                {
+                }
+            }
+        }
+        
+        private void Page_Init(object sender, EventArgs e)
+        {
+            //CODEGEN: This method call is required by the Web Form Designer
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Empty; the report designer control renders without any page-level setup here.
+        /// </summary>
+        private void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}
