@@ -17,6 +17,10 @@ namespace IzendaAdHocStarterKit
             InitializeComponent();
         }
 
+        private void InitializeComponent()
+        {
+        }
+
         //Called when the application is started
         public void Application_Start(object sender, EventArgs e)
         {

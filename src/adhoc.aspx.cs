@@ -16,6 +16,8 @@ namespace IzendaAdHocStarterKit
             Init += Page_Init;
         }
 
+        private global::System.Web.UI.HtmlControls.HtmlForm _Form1;
+
         //Form1
         protected virtual global::System.Web.UI.HtmlControls.HtmlForm Form1
         {
@@ -42,6 +44,8 @@ namespace IzendaAdHocStarterKit
         {
         }
         
+        private global::Izenda.Web.UI.AdHocReportDesigner _reportDesigner;
+
         //reportDesigner
         protected virtual global::Izenda.Web.UI.AdHocReportDesigner reportDesigner
         {

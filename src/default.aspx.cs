@@ -19,6 +19,8 @@ namespace IzendaAdHocStarterKit
         {
         }
 
+        private global::Izenda.Web.UI.ReportList _reportList;
+
         //reportList
         protected virtual global::Izenda.Web.UI.ReportList reportList
         {
