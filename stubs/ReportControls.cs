@@ -70,10 +70,11 @@ namespace Izenda.Web.UI
             if (!Page.IsPostBack && !String.IsNullOrEmpty(report))
             {
                 EnsureChildControls();
+                string file = FileOf(report);
                 name.Text = Path.GetFileName(report);
-                if (File.Exists(FileOf(report)))
+                if (File.Exists(file))
                 {
-                    definition.Text = File.ReadAllText(FileOf(report));
+                    definition.Text = File.ReadAllText(file);
                 }
             }
         }
