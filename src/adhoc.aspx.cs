@@ -30,13 +30,7 @@ namespace IzendaAdHocStarterKit
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                if ((_Form1 != null))
-                {
-                }
                 _Form1 = value;
-                if ((_Form1 != null))
-                {
-                }
             }
         }
 
@@ -53,18 +47,10 @@ namespace IzendaAdHocStarterKit
             {
                 return _reportDesigner;
             }
-            // The two empty null checks do nothing; the setter only stores the control in
-            // _reportDesigner.
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                if ((_reportDesigner != null))
-                {
-                }
                 _reportDesigner = value;
-                if ((_reportDesigner != null))
-                {
-                }
             }
         }
         

@@ -24,18 +24,11 @@ namespace IzendaAdHocStarterKit
         //reportList
         protected virtual global::Izenda.Web.UI.ReportList reportList
         {
-            // Synchronized locks the page instance on each assignment; the empty null checks leave
-            // the setter a plain field store.
+            // Synchronized locks the page instance on each assignment.
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                if ((_reportList != null))
-                {
-                }
                 _reportList = value;
-                if ((_reportList != null))
-                {
-                }
             }
             get
             {
